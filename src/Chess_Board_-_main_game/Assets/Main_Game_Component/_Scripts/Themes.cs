@@ -1,0 +1,4 @@
+public enum Themes
+{
+	Theme_1
+}
